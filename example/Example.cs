@@ -1,0 +1,13 @@
+#:project ../src/KeszletElemzes.csproj
+using System;
+
+namespace KeszletElemzes
+{
+    class Example
+    {
+        static void Main(string[] args)
+        {
+            Console.WriteLine(GenreAnalyzer.KeszletElemzes(args[0]));
+        }
+    }
+}
