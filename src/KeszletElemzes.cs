@@ -6,8 +6,7 @@ namespace KeszletElemzes
     {
         public static string KeszletElemzes(string bemenet)
         {
-            string input = bemenet;
-            String[] szavak = input.Split(':');
+            String[] szavak = bemenet.Split(':');
             int action = 0;
             int adventure = 0;
             int drama = 0;
